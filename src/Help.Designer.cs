@@ -39,7 +39,7 @@ namespace MD5_Converter
 			this.l_text.Location = new System.Drawing.Point(0, 0);
 			this.l_text.Name = "l_text";
 			this.l_text.Padding = new System.Windows.Forms.Padding(10);
-			this.l_text.Size = new System.Drawing.Size(520, 360);
+			this.l_text.Size = new System.Drawing.Size(520, 240);
 			this.l_text.TabIndex = 0;
 			this.l_text.Text = "Data\r\n" +
 				"Choose an algorithm in the list: MD-5, SHA1, SHA256, SHA512 or BASE64. " +
@@ -58,7 +58,7 @@ namespace MD5_Converter
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(520, 360);
+			this.ClientSize = new System.Drawing.Size(520, 240);
 			this.Controls.Add(this.l_text);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;

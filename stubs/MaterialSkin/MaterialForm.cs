@@ -15,6 +15,9 @@ namespace MaterialSkin.Controls
 
 		private Point dragStart;
 		private bool dragging;
+		// Mono does not report the window state of a borderless form, so the box keeps its own.
+		private bool maximized;
+		private Rectangle normalBounds;
 
 		public MaterialForm()
 		{
@@ -71,9 +74,15 @@ namespace MaterialSkin.Controls
 			}
 			else if (MaximizeBoxBounds.Contains(e.Location))
 			{
-				WindowState = WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
+				if (!maximized)
+				{
+					normalBounds = Bounds;
+				}
+
+				Bounds = maximized ? normalBounds : Screen.FromControl(this).WorkingArea;
+				maximized = !maximized;
 			}
-			else if (e.Y < BandHeight && WindowState == FormWindowState.Normal)
+			else if (e.Y < BandHeight && !maximized)
 			{
 				dragging = true;
 				dragStart = e.Location;
