@@ -61,9 +61,9 @@ namespace MD5_Converter
 			{
 				string source = sources[0];
 
-				// A path without an extension is treated as a folder. Anything that then fails the
-				// Exists check in the loader is ignored without a message.
-				if (Path.GetExtension(source) == string.Empty)
+				// A directory goes to the folder loader and anything else to the file loader. Anything
+				// that then fails the Exists check in the loader is ignored without a message.
+				if (Directory.Exists(source))
 				{
 					mrb_directory.Checked = true;
 					LoadFilesFromDirectory(source);
@@ -186,12 +186,9 @@ namespace MD5_Converter
 
 		private void mrb_out_convert_Click(object sender, EventArgs e)
 		{
-			if (convert_automate)
-			{
-				string input = rtb_output.Text;
-				string output = TryToDecodeData(input);
-				rtb_input.Text = output;
-			}
+			string input = rtb_output.Text;
+			string output = TryToDecodeData(input);
+			rtb_input.Text = output;
 		}
 
 		private string TryToDecodeData(string input)
