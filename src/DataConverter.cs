@@ -188,7 +188,10 @@ namespace MD5_Converter
 		{
 			string input = rtb_output.Text;
 			string output = TryToDecodeData(input);
-			rtb_input.Text = output;
+			if (output != null)
+			{
+				rtb_input.Text = output;
+			}
 		}
 
 		private string TryToDecodeData(string input)
@@ -201,7 +204,12 @@ namespace MD5_Converter
 					case 4: output = BASE.Base64Decode(input); break;
 				}
 			}
-			catch (Exception) { }
+			catch (Exception)
+			{
+				// The input box keeps its text when the output is not valid Base64.
+				output = null;
+				MaterialMessageBox.Show("Text was not decoded", "Error", MessageBoxButtons.OK);
+			}
 
 			return output;
 		}
@@ -418,15 +426,17 @@ namespace MD5_Converter
 				return;
 			}
 
-			SaveFileDialog sf = new SaveFileDialog();
-			sf.Filter = "CSV file (*.csv)|*.csv";
-			if (sf.ShowDialog() == DialogResult.OK)
+			using (SaveFileDialog sf = new SaveFileDialog())
 			{
-				ListViewToCSV(mlv_details, sf.FileName, true);
-
-				if (File.Exists(sf.FileName))
+				sf.Filter = "CSV file (*.csv)|*.csv";
+				if (sf.ShowDialog() == DialogResult.OK)
 				{
-					Process.Start(sf.FileName);
+					ListViewToCSV(mlv_details, sf.FileName, true);
+
+					if (File.Exists(sf.FileName))
+					{
+						Process.Start(sf.FileName);
+					}
 				}
 			}
 		}

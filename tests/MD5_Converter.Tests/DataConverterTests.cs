@@ -147,8 +147,9 @@ namespace MD5_Converter.Tests
 			Assert.Equal("hello", Input.Text);
 
 			Output.Text = "not base64!";
-			Click("mrb_out_convert");
-			Assert.Equal("", Input.Text);
+			List<Form> dialogs = CloseDialogsOf(() => Click("mrb_out_convert"));
+			Assert.Equal("Error", dialogs.Single().Text);
+			Assert.Equal("hello", Input.Text);
 		}
 
 		[Fact]
