@@ -91,15 +91,16 @@ namespace MD5_Converter
 
 		private void SaveWindowPosition()
 		{
-			Settings.Default.WindowLocation = WindowState == FormWindowState.Normal ? this.Location : this.RestoreBounds.Location;
 			if (WindowState == FormWindowState.Normal)
 			{
+				Settings.Default.WindowLocation = this.Location;
 				Settings.Default.WindowSize = this.Size;
 			}
 			else
 			{
 				// When maximized or minimized, the normal-state location and size are stored so the
 				// next start restores a usable window.
+				Settings.Default.WindowLocation = this.RestoreBounds.Location;
 				Settings.Default.WindowSize = this.RestoreBounds.Size;
 			}
 
