@@ -136,9 +136,7 @@ namespace MD5_Converter
 
 		private void mrb_in_convert_Click(object sender, EventArgs e)
 		{
-			string input = rtb_input.Text;
-			string output = TryToEncodeData(input);
-			rtb_output.Text = output;
+			rtb_output.Text = TryToEncodeData(rtb_input.Text);
 		}
 
 		private void DataConverter_Resize(object sender, EventArgs e)
@@ -179,16 +177,13 @@ namespace MD5_Converter
 		{
 			if (convert_automate)
 			{
-				string input = rtb_input.Text;
-				string output = TryToEncodeData(input);
-				rtb_output.Text = output;
+				rtb_output.Text = TryToEncodeData(rtb_input.Text);
 			}
 		}
 
 		private void mrb_out_convert_Click(object sender, EventArgs e)
 		{
-			string input = rtb_output.Text;
-			string output = TryToDecodeData(input);
+			string output = TryToDecodeData(rtb_output.Text);
 			if (output != null)
 			{
 				rtb_input.Text = output;
@@ -282,7 +277,7 @@ namespace MD5_Converter
 
 			try
 			{
-				string[] files = null;
+				string[] files;
 				if (mcb_sub.Checked)
 				{
 					files = Directory.GetFiles(directory, msltf_ext.Text, SearchOption.AllDirectories);
@@ -313,9 +308,7 @@ namespace MD5_Converter
 
 			try
 			{
-				string[] files = new string[] { file };
-
-				AddItemsToListView(files);
+				AddItemsToListView(new string[] { file });
 			}
 			catch (Exception)
 			{
