@@ -143,10 +143,10 @@ namespace MD5_Converter
 		{
 			l_help.Location = new Point(Width - 48, l_help.Location.Y);
 
-			// The workspace starts at y = 130 and the form has a padding of 5, so it fills the
-			// height that remains below the top controls.
-			int height = Height - 5 - 130;
-			p_workspace.Size = new Size(Width - 10, height);
+			// The workspace starts at y = 130, so it fills the height that remains below the top
+			// controls and above the form's padding.
+			int height = Height - Padding.Bottom - 130;
+			p_workspace.Size = new Size(Width - Padding.Horizontal, height);
 			// The first three columns are 75 + 175 + 125 = 375 wide, and the rest is split between
 			// Path and Hash. For example, a list 731 wide gives (731 - 375) / 2 = 178 for Path and
 			// 158 for Hash.
