@@ -158,8 +158,7 @@ namespace MD5_Converter
 		private void cb_algoritms_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			algorithm_index = cb_algoritms.SelectedIndex;
-			// Recomputes the output for the new algorithm. This still only happens when automatic
-			// mode is on.
+			// Recomputes the output for the new algorithm when automatic mode is on.
 			rtb_input_TextChanged(null, null);
 
 			// Only Base64 can be reversed, so the decode button is shown only for it.
